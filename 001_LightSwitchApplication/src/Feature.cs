@@ -9,7 +9,6 @@ using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Details.Framework;
 using Microsoft.LightSwitch.Details.Framework.Base;
-using Microsoft.LightSwitch.Threading;
 using Microsoft.LightSwitch.Details.Framework.Implementation;
 
 namespace LightSwitchApplication

@@ -8,8 +8,6 @@ namespace LightSwitchApplication
     using System.Windows.Media.Animation;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Client;
-    using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Presentation.Extensions;
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="These are automatically generated classes, so are expected to reference a lot of classes")]
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="These are automatically generated classes")]
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="These are automatically generated classes, so are expected to reference a lot of classes")]

@@ -43,11 +43,11 @@ namespace RIAService
                         ProductID = Products.Id,
                         ProductName = Products.Name,
                         ProductPrice = Products.Price,
-                        Notes = Products.Feature.ToArray().ToString()
+                        Notes = string.Join(", ", Products.Feature.Select(feature => feature.Description))
                     };
          }
 
-        public class ProductsAndFeatures
+        public class ProductsAndFeatures : LightSwitchApplication.ProductsAndFeature.DetailsClass.IImplementation
         {
           [Key]
             public int ProductID { get; set; } // Same as Product.Id, but need Key attribute 
