@@ -40,7 +40,9 @@ namespace Tests
 
             ApplicationData other = NewData();
             Assert.Equal("Tractor", other.Features_Single(heater.Id).Product.Name);
-            Assert.Equal(3, other.Features_SingleOrDefault(holder.Id).Cost);
+            Feature foundHolder = other.Features_SingleOrDefault(holder.Id);
+            Assert.Equal("Tractor", foundHolder.Product.Name);
+            Assert.Equal(3, foundHolder.Cost);
             Product found = other.Products_Single(tractor.Id);
             Assert.Equal(new[] { "Cab heater", "Cup holder" }, found.Feature.Select(feature => feature.Description));
             Assert.Equal(new[] { heater.Id, holder.Id }, found.FeatureQuery.Select(feature => feature.Id));
