@@ -100,6 +100,12 @@ namespace System.Data.Objects
             get { return _query.Provider; }
         }
 
+        // The in-memory objects hold their related objects already, so the path is loaded as it is.
+        public ObjectSet<T> Include(string path)
+        {
+            return this;
+        }
+
         public IEnumerator<T> GetEnumerator()
         {
             return _query.GetEnumerator();

@@ -38,13 +38,13 @@ namespace RIAService
 
         [Query(IsDefault = true)]
          public IQueryable<ProductsAndFeatures> GetProductsAndFeatures() {
-            return from Products in this.Context.Products
+            return (from Products in this.Context.Products.Include("Feature").AsEnumerable()
                     select new ProductsAndFeatures {
                         ProductID = Products.Id,
                         ProductName = Products.Name,
                         ProductPrice = Products.Price,
                         Notes = string.Join(", ", Products.Feature.Select(feature => feature.Description))
-                    };
+                    }).AsQueryable();
          }
 
         public class ProductsAndFeatures : LightSwitchApplication.ProductsAndFeature.DetailsClass.IImplementation
