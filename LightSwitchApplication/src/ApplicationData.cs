@@ -31,22 +31,22 @@ namespace LightSwitchApplication
         
         public LightSwitchApplication.Product Products_Single(System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, DetailsClass, LightSwitchApplication.Product>)Details.Methods.Products_Single.CreateInvocation(Id)).Execute();
+            return Details.Methods.Products_Single.CreateInvocation(Id).Execute();
         }
         
         public LightSwitchApplication.Product Products_SingleOrDefault(System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, DetailsClass, LightSwitchApplication.Product>)Details.Methods.Products_SingleOrDefault.CreateInvocation(Id)).Execute();
+            return Details.Methods.Products_SingleOrDefault.CreateInvocation(Id).Execute();
         }
         
         public LightSwitchApplication.Feature Features_Single(System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, DetailsClass, LightSwitchApplication.Feature>)Details.Methods.Features_Single.CreateInvocation(Id)).Execute();
+            return Details.Methods.Features_Single.CreateInvocation(Id).Execute();
         }
         
         public LightSwitchApplication.Feature Features_SingleOrDefault(System.Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData, DetailsClass, LightSwitchApplication.Feature>)Details.Methods.Features_SingleOrDefault.CreateInvocation(Id)).Execute();
+            return Details.Methods.Features_SingleOrDefault.CreateInvocation(Id).Execute();
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -46,7 +46,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((global::Microsoft.LightSwitch.IApplication<global::LightSwitchApplication.DataWorkspace> )(global::LightSwitchApplication.Application.Current));
+                return global::LightSwitchApplication.Application.Current;
             }
         }
     
