@@ -164,8 +164,7 @@ namespace LightSwitchApplication
     
             private static global::System.Boolean __Feature_AllowSaveWithErrors(global::LightSwitchApplication.Feature e)
             {
-                global::System.Boolean result = false;
-                return result;
+                return false;
             }
     
             // Commands
@@ -279,8 +278,7 @@ namespace LightSwitchApplication
     
                 private static global::System.Boolean _Id_ComputeIsReadOnly(global::LightSwitchApplication.Feature e)
                 {
-                    global::System.Boolean result = false;
-                    return result;
+                    return false;
                 }
     
                 private static void _Id_Validate(global::LightSwitchApplication.Feature e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -310,8 +308,7 @@ namespace LightSwitchApplication
     
                 private static global::System.Boolean _Description_ComputeIsReadOnly(global::LightSwitchApplication.Feature e)
                 {
-                    global::System.Boolean result = false;
-                    return result;
+                    return false;
                 }
     
                 private static void _Description_Validate(global::LightSwitchApplication.Feature e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -341,8 +338,7 @@ namespace LightSwitchApplication
     
                 private static global::System.Boolean _Cost_ComputeIsReadOnly(global::LightSwitchApplication.Feature e)
                 {
-                    global::System.Boolean result = false;
-                    return result;
+                    return false;
                 }
     
                 private static void _Cost_Validate(global::LightSwitchApplication.Feature e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -372,8 +368,7 @@ namespace LightSwitchApplication
     
                 private static global::System.Boolean _Product_ComputeIsReadOnly(global::LightSwitchApplication.Feature e)
                 {
-                    global::System.Boolean result = false;
-                    return result;
+                    return false;
                 }
     
                 private static void _Product_Validate(global::LightSwitchApplication.Feature e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)

@@ -140,8 +140,7 @@ namespace LightSwitchApplication
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
             private static bool __Product_AllowSaveWithErrors(Product e)
             {
-                bool allowSaveWithErrors = false;
-                return allowSaveWithErrors;
+                return false;
             }
 
         public DetailsClass()
@@ -255,8 +254,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static bool _Id_ComputeIsReadOnly(Product e)
                 {
-                    bool isComputed = false;
-                    return isComputed;
+                    return false;
                 }
                 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -290,8 +288,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static bool _Name_ComputeIsReadOnly(Product e)
                 {
-                    bool isComputed = false;
-                    return isComputed;
+                    return false;
                 }
                 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -325,8 +322,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static bool _Price_ComputeIsReadOnly(Product e)
                 {
-                    bool isComputed = false;
-                    return isComputed;
+                    return false;
                 }
                 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]

@@ -113,8 +113,7 @@ namespace LightSwitchApplication
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
             private static bool __ProductsAndFeature_AllowSaveWithErrors(ProductsAndFeature e)
             {
-                bool allowSaveWithErrors = false;
-                return allowSaveWithErrors;
+                return false;
             }
 
             public DetailsClass()
@@ -228,8 +227,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static bool _ProductID_ComputeIsReadOnly(ProductsAndFeature e)
                 {
-                    bool isComputed = false;
-                    return isComputed;
+                    return false;
                 }
                 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -263,8 +261,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static bool _ProductName_ComputeIsReadOnly(ProductsAndFeature e)
                 {
-                    bool isComputed = false;
-                    return isComputed;
+                    return false;
                 }
                 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -298,8 +295,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static bool _ProductPrice_ComputeIsReadOnly(ProductsAndFeature e)
                 {
-                    bool isComputed = false;
-                    return isComputed;
+                    return false;
                 }
                 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -333,8 +329,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static bool _Notes_ComputeIsReadOnly(ProductsAndFeature e)
                 {
-                    bool isComputed = false;
-                    return isComputed;
+                    return false;
                 }
                 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]

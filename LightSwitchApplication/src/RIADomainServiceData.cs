@@ -83,16 +83,14 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        var item = this.GetItem(RIADomainServiceData.DetailsClass.MethodSetProperties.ProductsAndFeatures_Single);
-                        return item as Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<RIADomainServiceData, RIADomainServiceData.DetailsClass, LightSwitchApplication.ProductsAndFeature>;
+                        return this.GetItem(RIADomainServiceData.DetailsClass.MethodSetProperties.ProductsAndFeatures_Single) as Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<RIADomainServiceData, RIADomainServiceData.DetailsClass, LightSwitchApplication.ProductsAndFeature>;
                     }
                 }
                 public  Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<RIADomainServiceData, RIADomainServiceData.DetailsClass, LightSwitchApplication.ProductsAndFeature> ProductsAndFeatures_SingleOrDefault
                 {
                     get
                     {
-                        var item = this.GetItem(RIADomainServiceData.DetailsClass.MethodSetProperties.ProductsAndFeatures_SingleOrDefault);
-                        return item as Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<RIADomainServiceData, RIADomainServiceData.DetailsClass, LightSwitchApplication.ProductsAndFeature>;
+                        return this.GetItem(RIADomainServiceData.DetailsClass.MethodSetProperties.ProductsAndFeatures_SingleOrDefault) as Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<RIADomainServiceData, RIADomainServiceData.DetailsClass, LightSwitchApplication.ProductsAndFeature>;
                     }
                 }
             }
@@ -108,8 +106,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        var item = this.GetItem(RIADomainServiceData.DetailsClass.PropertySetProperties.ProductsAndFeatures);
-                        return item as Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<RIADomainServiceData, RIADomainServiceData.DetailsClass, LightSwitchApplication.ProductsAndFeature>;
+                        return this.GetItem(RIADomainServiceData.DetailsClass.PropertySetProperties.ProductsAndFeatures) as Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<RIADomainServiceData, RIADomainServiceData.DetailsClass, LightSwitchApplication.ProductsAndFeature>;
                     }
                 }
             }
