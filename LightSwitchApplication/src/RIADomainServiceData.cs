@@ -10,10 +10,6 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch.Framework.Client;
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="These are automatically generated classes, so are expected to reference a lot of classes")]
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="These are automatically generated classes")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="These are automatically generated classes, so are expected to reference a lot of classes")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="These are automatically generated classes")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="These are automatically generated classes, so are expected to reference a lot of classes")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="These are automatically generated classes")]
     [System.Diagnostics.DebuggerNonUserCode()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
     public class RIADomainServiceData : Microsoft.LightSwitch.Framework.Base.DataService<RIADomainServiceData, RIADomainServiceData.DetailsClass>
