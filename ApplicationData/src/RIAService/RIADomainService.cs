@@ -38,12 +38,12 @@ namespace RIAService
 
         [Query(IsDefault = true)]
          public IQueryable<ProductsAndFeatures> GetProductsAndFeatures() {
-            return (from Products in this.Context.Products.Include("Feature").AsEnumerable()
+            return (from product in this.Context.Products.Include("Feature").AsEnumerable()
                     select new ProductsAndFeatures {
-                        ProductID = Products.Id,
-                        ProductName = Products.Name,
-                        ProductPrice = Products.Price,
-                        Notes = string.Join(", ", Products.Feature.Select(feature => feature.Description))
+                        ProductID = product.Id,
+                        ProductName = product.Name,
+                        ProductPrice = product.Price,
+                        Notes = string.Join(", ", product.Feature.Select(feature => feature.Description))
                     }).AsQueryable();
          }
 
